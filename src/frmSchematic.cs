@@ -173,7 +173,7 @@ namespace uRAM_Calculator
             resources.ApplyResources(this.picSchematic, "picSchematic");
             this.picSchematic.BackColor = System.Drawing.Color.Transparent;
             this.picSchematic.Image = SyrolorFilter.template;
-            this.picSchematic.InitialImage = Resources._default;
+            this.picSchematic.InitialImage = SyrolorFilter._default;
             this.picSchematic.Name = "picSchematic";
             this.picSchematic.TabStop = false;
             //
