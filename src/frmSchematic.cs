@@ -172,8 +172,8 @@ namespace uRAM_Calculator
             //
             resources.ApplyResources(this.picSchematic, "picSchematic");
             this.picSchematic.BackColor = System.Drawing.Color.Transparent;
-            this.picSchematic.Image = SyrolorFilter.template;
-            this.picSchematic.InitialImage = SyrolorFilter._default;
+            this.picSchematic.Image = SchematicImages.template;
+            this.picSchematic.InitialImage = SchematicImages._default;
             this.picSchematic.Name = "picSchematic";
             this.picSchematic.TabStop = false;
             //

@@ -47,8 +47,8 @@ namespace Schematic.Tests
         [Test]
         public void EverySchematicBitmapLoads()
         {
-            Type filter = typeof(frmSchematic).Assembly.GetType("uRAM_Calculator.SyrolorFilter");
-            PropertyInfo[] bitmaps = filter.GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+            Type images = typeof(frmSchematic).Assembly.GetType("uRAM_Calculator.SchematicImages");
+            PropertyInfo[] bitmaps = images.GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(p => p.PropertyType == typeof(Bitmap)).ToArray();
             Assert.AreEqual(29, bitmaps.Length);
             foreach (PropertyInfo bitmap in bitmaps)

@@ -9,14 +9,14 @@ namespace uRAM_Calculator {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class SyrolorFilter {
+    internal class SchematicImages {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal SyrolorFilter() {
+        internal SchematicImages() {
         }
         
         /// <summary>
@@ -26,7 +26,7 @@ namespace uRAM_Calculator {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("uRAM_Calculator.SyrolorFilter", typeof(SyrolorFilter).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("uRAM_Calculator.SchematicImages", typeof(SchematicImages).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
